@@ -482,6 +482,9 @@ namespace ESP8266_Config
         }
         private void tmrMain_Tick(object sender, EventArgs e)
         {
+            // Mono never raises DataReceived, so waiting bytes are read here instead.
+            if (Type.GetType("Mono.Runtime") != null && SerialPort.IsOpen && SerialPort.BytesToRead > 0)
+                SerialPort_DataReceived(SerialPort, null);
             // Startup phase runs fw, mode and mux in that order, one step per tick, then shows the
             // monitor and enables the config controls. Other pending flags wait until this phase
             // ends.
