@@ -59,6 +59,7 @@ namespace ESP8266_Config
             this.label21 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
             this.tabConfig = new System.Windows.Forms.TabPage();
+            this.btnUpdateFW = new System.Windows.Forms.Button();
             this.btnWDDisable = new System.Windows.Forms.Button();
             this.btnWDEnable = new System.Windows.Forms.Button();
             this.cmbBaurdRate = new System.Windows.Forms.ComboBox();
@@ -496,6 +497,7 @@ namespace ESP8266_Config
             // tabConfig
             // 
             this.tabConfig.BackColor = System.Drawing.Color.Gainsboro;
+            this.tabConfig.Controls.Add(this.btnUpdateFW);
             this.tabConfig.Controls.Add(this.btnWDDisable);
             this.tabConfig.Controls.Add(this.btnWDEnable);
             this.tabConfig.Controls.Add(this.cmbBaurdRate);
@@ -517,6 +519,16 @@ namespace ESP8266_Config
             this.tabConfig.Size = new System.Drawing.Size(682, 569);
             this.tabConfig.TabIndex = 0;
             this.tabConfig.Text = "Config";
+            // 
+            // btnUpdateFW
+            // 
+            this.btnUpdateFW.Location = new System.Drawing.Point(106, 142);
+            this.btnUpdateFW.Name = "btnUpdateFW";
+            this.btnUpdateFW.Size = new System.Drawing.Size(91, 23);
+            this.btnUpdateFW.TabIndex = 26;
+            this.btnUpdateFW.Text = "Update FW";
+            this.btnUpdateFW.UseVisualStyleBackColor = true;
+            this.btnUpdateFW.Click += new System.EventHandler(this.btnUpdateFW_Click);
             // 
             // btnWDDisable
             // 
@@ -1494,6 +1506,7 @@ namespace ESP8266_Config
         private System.Windows.Forms.Label lbStaIP;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Button btnWDDisable;
+        private System.Windows.Forms.Button btnUpdateFW;
         private System.Windows.Forms.Button btnWDEnable;
         private System.Windows.Forms.ComboBox cmbBaurdRate;
         private System.Windows.Forms.Button btnBaudRateGet;

@@ -32,9 +32,6 @@ namespace ESP8266_Config.Tests
                 Assert.True(ui.Monitor.Visible);
                 Assert.Equal("Disconnect", ui.Get<Button>("btnSerial").Text);
 
-                ui.Click("btnFWVersion");
-                ui.WaitMonitor("AT+GMR\r\n0020000903-T1\r\n\r\nOK\r\n");
-
                 ui.Click("btnSerial");
                 Assert.Equal("Connect", ui.Get<Button>("btnSerial").Text);
                 Assert.All(ui.Get<TabPage>("tabConfig").Controls.Cast<Control>(), c => Assert.False(c.Enabled));

@@ -22,9 +22,17 @@ namespace ESP8266_Config.Tests
         public Ui(bool connect = true)
         {
             StartStandIn();
-            Form.Show();
-            if (connect)
-                Connect();
+            try
+            {
+                Form.Show();
+                if (connect)
+                    Connect();
+            }
+            catch
+            {
+                Dispose();
+                throw;
+            }
         }
 
         static string FindRoot(string dir)
@@ -134,6 +142,10 @@ namespace ESP8266_Config.Tests
 
         public void Dispose()
         {
+            // Mono's SerialPort does not join the form's components, so disposing the form
+            // leaves it open: disconnect as the user does.
+            if (Get<Button>("btnSerial").Text == "Disconnect")
+                Click("btnSerial");
             if (Monitor != null)
                 Monitor.Dispose();
             Form.Dispose();
