@@ -879,9 +879,10 @@ namespace ESP8266_Config
                                             switch (item[0])
                                             {
                                                 case "0": yyy = "Open"; break;
-                                                case "1": yyy = "WPA_PSK"; break;
-                                                case "2": yyy = "WPA2_PSK"; break;
-                                                case "3": yyy = "WPA_WPA2_PSK"; break;
+                                                case "1": yyy = "WEP"; break;
+                                                case "2": yyy = "WPA_PSK"; break;
+                                                case "3": yyy = "WPA2_PSK"; break;
+                                                case "4": yyy = "WPA_WPA2_PSK"; break;
                                                 default: break;
                                             }
                                             lvi.Text = item[1].Replace("\"", "");
