@@ -343,7 +343,14 @@ namespace ESP8266_Config
         }
         private void btnClientClose_Click(object sender, EventArgs e)
         {
-            wifi.SOCKET.Close();
+            if (esp_mux == ESP_MUX.Single)
+            {
+                wifi.SOCKET.Close();
+            }
+            else
+            {
+                wifi.SOCKET.Close(cmbClientConnection.SelectedItem.ToString());
+            }
         }
         private void btnStaGetAP_Click(object sender, EventArgs e)
         {
@@ -441,17 +448,17 @@ namespace ESP8266_Config
         {
             if (txtClientIP.Text == "")
             {
-                MessageBox.Show("Warnning", "Please insert IP",MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("Please insert IP", "Warnning",MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             if (txtClientPort.Text == "")
             {
-                MessageBox.Show("Warnning", "Please insert Port.", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("Please insert Port.", "Warnning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             if (txtClientData.Text == "")
             {
-                MessageBox.Show("Warnning", "Please insert data.", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("Please insert data.", "Warnning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             // Client controls stay disabled until esp_client_send ends in success, timeout or
