@@ -53,9 +53,7 @@ namespace ESP8266_Config.Tests
         {
             using (var ui = new Ui())
             {
-                ui.Get<RadioButton>("rbtnMuxMultiple").Checked = true;
-                ui.Click("btnMuxSet");
-                ui.WaitMonitor("AT+CIPMUX=1\r\n\r\nOK");
+                ui.SetMultiple();
                 ui.Get<RadioButton>("rbtnMuxSingle").Checked = true;
                 ui.Click("btnMuxGet");
                 Ui.WaitFor(() => ui.Get<RadioButton>("rbtnMuxMultiple").Checked, "Multiple checked");
@@ -94,9 +92,7 @@ namespace ESP8266_Config.Tests
         {
             using (var ui = new Ui())
             {
-                ui.Get<RadioButton>("rbtnMuxMultiple").Checked = true;
-                ui.Click("btnMuxSet");
-                ui.WaitMonitor("AT+CIPMUX=1\r\n\r\nOK");
+                ui.SetMultiple();
                 ui.Click("btnReset");
                 ui.WaitMonitor("ready");
                 ui.Click("btnMuxGet");

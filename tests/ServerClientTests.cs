@@ -22,13 +22,6 @@ namespace ESP8266_Config.Tests
             return port;
         }
 
-        static void SetMultiple(Ui ui)
-        {
-            ui.Get<RadioButton>("rbtnMuxMultiple").Checked = true;
-            ui.Click("btnMuxSet");
-            ui.WaitMonitor("AT+CIPMUX=1\r\n\r\nOK");
-        }
-
         /// <summary>Sends the text with the Client group's Send, and waits for its end.</summary>
         static void Send(Ui ui, string protocol, int port, string text)
         {
@@ -69,7 +62,7 @@ namespace ESP8266_Config.Tests
                 ui.Click("btnServerListen");
                 ui.WaitMonitor("AT+CIPSERVER=1," + port + "\r\n\r\nERROR");
 
-                SetMultiple(ui);
+                ui.SetMultiple();
                 ui.Click("btnServerListen");
                 ui.WaitMonitor("AT+CIPSERVER=1," + port + "\r\n\r\nOK");
                 using (new TcpClient("127.0.0.1", port))
@@ -146,7 +139,7 @@ namespace ESP8266_Config.Tests
                 listener.Start();
                 if (multiple)
                 {
-                    SetMultiple(ui);
+                    ui.SetMultiple();
                     ui.Get<ComboBox>("cmbClientConnection").SelectedItem = "3";
                 }
                 Send(ui, "TCP", ((IPEndPoint)listener.LocalEndpoint).Port, "bye");

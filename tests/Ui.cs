@@ -83,6 +83,14 @@ namespace ESP8266_Config.Tests
             WaitFor(() => Get<Button>("btnModeSet").Enabled, "the startup queries");
         }
 
+        /// <summary>Sets Mux to Multiple as the user does, and waits for the stand-in's OK.</summary>
+        public void SetMultiple()
+        {
+            Get<RadioButton>("rbtnMuxMultiple").Checked = true;
+            Click("btnMuxSet");
+            WaitMonitor("AT+CIPMUX=1\r\n\r\nOK");
+        }
+
         public frmSerialMonitor Monitor { get { return Get<frmSerialMonitor>("monitor"); } }
 
         public string MonitorText { get { return Field<TextBox>(Monitor, "txtMonitor").Text; } }
