@@ -117,11 +117,7 @@ namespace ESP8266_Config.Tests
         public static void Pump(int milliseconds)
         {
             var clock = Stopwatch.StartNew();
-            while (clock.ElapsedMilliseconds < milliseconds)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
+            WaitFor(() => clock.ElapsedMilliseconds >= milliseconds, "the pause to end");
         }
 
         /// <summary>
