@@ -427,21 +427,29 @@ namespace ESP8266_Config
                 txtStaPassword.Text = "";
             }
         }
+        private void OpenAddress(string url)
+        {
+            // Mono cannot open an address through the shell, so it is handed to xdg-open there.
+            if (Type.GetType("Mono.Runtime") != null)
+                System.Diagnostics.Process.Start("xdg-open", url);
+            else
+                System.Diagnostics.Process.Start(url);
+        }
         private void toolStripStatusLabel1_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.toolmaker.example");
+            OpenAddress("http://www.toolmaker.example");
         }
         private void pictureBox4_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.toolmaker.example");
+            OpenAddress("http://www.toolmaker.example");
         }
         private void linkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            System.Diagnostics.Process.Start("https://www.helpers.example");
+            OpenAddress("https://www.helpers.example");
         }
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.hobbyists.example");
+            OpenAddress("http://www.hobbyists.example");
         }
 
         private void btnClientSend_Click(object sender, EventArgs e)

@@ -1,5 +1,7 @@
+using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -37,6 +39,49 @@ namespace ESP8266_Config.Tests
                 Assert.All(ui.Get<TabPage>("tabConfig").Controls.Cast<Control>(), c => Assert.False(c.Enabled));
                 Assert.False(ui.Monitor.Visible);
             }
+        }
+            [Fact]
+        public void EachLinkHandsItsAddressToTheBrowserAndTheProgramGoesOn()
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "esp8266-browser-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            var browser = Path.Combine(folder, "browser");
+            var opened = Path.Combine(folder, "opened");
+            File.WriteAllText(browser, "#!/bin/sh\necho \"$@\" >> " + opened + "\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + browser).WaitForExit();
+            Environment.SetEnvironmentVariable("BROWSER", browser);
+            try
+            {
+                using (var ui = new Ui(connect: false))
+                {
+                    var clicks = new Action[]
+                    {
+                        () => ui.Get<ToolStripStatusLabel>("toolStripStatusLabel1").PerformClick(),
+                        () => Raise(ui.Get<LinkLabel>("linkLabel1"), "OnLinkClicked", new LinkLabelLinkClickedEventArgs(ui.Get<LinkLabel>("linkLabel1").Links[0])),
+                        () => Raise(ui.Get<LinkLabel>("linkLabel2"), "OnLinkClicked", new LinkLabelLinkClickedEventArgs(ui.Get<LinkLabel>("linkLabel2").Links[0])),
+                        () => Raise(ui.Get<PictureBox>("pictureBox4"), "OnClick", EventArgs.Empty),
+                    };
+                    for (int i = 0; i < clicks.Length; i++)
+                    {
+                        clicks[i]();
+                        Ui.WaitFor(() => File.Exists(opened) && File.ReadAllLines(opened).Length > i, "the browser to be started");
+                    }
+                    Assert.True(ui.Form.Visible);
+                }
+                Assert.Equal(new[] { "http://www.toolmaker.example", "http://www.hobbyists.example",
+                    "https://www.helpers.example", "http://www.toolmaker.example" }, File.ReadAllLines(opened));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("BROWSER", null);
+                Directory.Delete(folder, true);
+            }
+        }
+
+        /// <summary>Raises a control's event as its own mouse handling does.</summary>
+        static void Raise(Control control, string method, EventArgs e)
+        {
+            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
         }
     }
 }
