@@ -16,6 +16,7 @@ namespace ESP8266_Config
         private frmSerialMonitor monitor;
         private ESP wifi = new ESP();
         private ESP_SERIAL esp_serial = ESP_SERIAL.Instance;
+        private static readonly bool on_mono = Type.GetType("Mono.Runtime") != null;
 
         #region Control
 
@@ -430,7 +431,7 @@ namespace ESP8266_Config
         private void OpenAddress(string url)
         {
             // Mono cannot open an address through the shell, so it is handed to xdg-open there.
-            if (Type.GetType("Mono.Runtime") != null)
+            if (on_mono)
                 System.Diagnostics.Process.Start("xdg-open", url);
             else
                 System.Diagnostics.Process.Start(url);
@@ -498,7 +499,7 @@ namespace ESP8266_Config
         private void tmrMain_Tick(object sender, EventArgs e)
         {
             // Mono never raises DataReceived, so waiting bytes are read here instead.
-            if (Type.GetType("Mono.Runtime") != null && SerialPort.IsOpen && SerialPort.BytesToRead > 0)
+            if (on_mono && SerialPort.IsOpen && SerialPort.BytesToRead > 0)
                 SerialPort_DataReceived(SerialPort, null);
             // Startup phase runs fw, mode and mux in that order, one step per tick, then shows the
             // monitor and enables the config controls. Other pending flags wait until this phase
