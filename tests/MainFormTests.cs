@@ -40,7 +40,8 @@ namespace ESP8266_Config.Tests
                 Assert.False(ui.Monitor.Visible);
             }
         }
-            [Fact]
+
+        [Fact]
         public void EachLinkHandsItsAddressToTheBrowserAndTheProgramGoesOn()
         {
             var folder = Path.Combine(Path.GetTempPath(), "esp8266-browser-" + Guid.NewGuid().ToString("N"));
