@@ -76,9 +76,9 @@ namespace ESP8266_Config
             //If all keywords are received, Process the response.
             if (wait_for_all)
             {
-                // Nothing here empties Buffer, so once all keywords are present, each later chunk
-                // triggers processing again.
+                // Buffer is emptied once processed, so a later chunk is not processed with it again.
                 ProcessResponse();
+                Buffer.Clear();
             }
         }
 

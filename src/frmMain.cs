@@ -198,6 +198,10 @@ namespace ESP8266_Config
                     flag_get_fw = true;
                     flag_get_mode = true;
                     flag_get_mux = true;
+                    // A query left in wait or error by the last connection starts afresh.
+                    state_get_fw = esp_state.idle;
+                    state_get_mode = esp_state.idle;
+                    state_get_mux = esp_state.idle;
                     btnSerialMonitor.Enabled = true;
                     tmrMain.Enabled = true;
                 }
@@ -213,6 +217,9 @@ namespace ESP8266_Config
                     SerialPort.Close();
                     btnSerial.Text = "Connect";
                     btnSerialMonitor.Enabled = false;
+                    // Stopped so that no query ends by timeout and enables the controls again;
+                    // Connect starts it again.
+                    tmrMain.Enabled = false;
                     // Disabled again so no command is issued against the closed port.
                     foreach (Control c in tabConfig.Controls)
                         c.Enabled = false;
@@ -485,7 +492,8 @@ namespace ESP8266_Config
         private void SerialPort_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
         {
             // DataReceived is raised on a secondary thread, not the UI thread. The text is
-            // appended here and read later by tmrMain_Tick on the UI thread.
+            // appended here and read later by tmrMain_Tick on the UI thread, each under a lock on
+            // the buffer.
             string t = SerialPort.ReadExisting();
 
             if (monitor != null)
@@ -494,7 +502,8 @@ namespace ESP8266_Config
                monitor.SerialPort_DataReceived(t);
             }
             
-            serial_buffer.Append(t);
+            lock (serial_buffer)
+                serial_buffer.Append(t);
         }
         private void tmrMain_Tick(object sender, EventArgs e)
         {
@@ -503,7 +512,8 @@ namespace ESP8266_Config
                 SerialPort_DataReceived(SerialPort, null);
             // Startup phase runs fw, mode and mux in that order, one step per tick, then shows the
             // monitor and enables the config controls. Other pending flags wait until this phase
-            // ends.
+            // ends. The esp_* handlers read and clear serial_buffer only under this lock.
+            lock (serial_buffer)
             if (flag_init)
             {
                 if (flag_get_fw)

@@ -38,6 +38,23 @@ namespace ESP8266_Config.Tests
                 Assert.Equal("Connect", ui.Get<Button>("btnSerial").Text);
                 Assert.All(ui.Get<TabPage>("tabConfig").Controls.Cast<Control>(), c => Assert.False(c.Enabled));
                 Assert.False(ui.Monitor.Visible);
+
+                // Disconnected while the firmware query awaits its reply: the startup must not
+                // end by timeout and enable the controls, and the next Connect asks again.
+                ui.Click("btnSerial");
+                Ui.WaitFor(() => ui.Get<frmMain.esp_state>("state_get_fw") == frmMain.esp_state.wait, "the firmware query");
+                ui.Click("btnSerial");
+                var timer = ui.Get<Timer>("tmrMain");
+                // At 1 ms the three 100-tick timeouts would pass well within the six seconds.
+                timer.Interval = 1;
+                var clock = System.Diagnostics.Stopwatch.StartNew();
+                while (clock.ElapsedMilliseconds < 6000)
+                    Application.DoEvents();
+                Assert.False(ui.Get<Button>("btnModeSet").Enabled);
+                timer.Interval = 200;
+                ui.Get<Label>("lbFWVersion").Text = "--";
+                ui.Connect();
+                Assert.Equal("0020000903-T1", ui.Get<Label>("lbFWVersion").Text);
             }
         }
 
