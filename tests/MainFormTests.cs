@@ -45,7 +45,8 @@ namespace ESP8266_Config.Tests
                 Ui.WaitFor(() => ui.Get<frmMain.esp_state>("state_get_fw") == frmMain.esp_state.wait, "the firmware query");
                 ui.Click("btnSerial");
                 var timer = ui.Get<Timer>("tmrMain");
-                // At 1 ms the three 100-tick timeouts would pass well within the six seconds.
+                // At 1 ms the three 100-tick timeouts would pass well within the six seconds; the
+                // loop does not pause as Ui.Pump does, which lets too few ticks through for that.
                 timer.Interval = 1;
                 var clock = System.Diagnostics.Stopwatch.StartNew();
                 while (clock.ElapsedMilliseconds < 6000)
